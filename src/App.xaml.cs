@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace StimulSoftMemoryTest
+{
+    public partial class App : Application
+    {
+    }
+}
